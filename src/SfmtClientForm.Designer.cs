@@ -1,0 +1,330 @@
+namespace SFMTClient
+{
+    partial class SfmtClientForm
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.btnGenerate = new System.Windows.Forms.Button();
+            this.label1 = new System.Windows.Forms.Label();
+            this.gb1 = new System.Windows.Forms.GroupBox();
+            this.rbAuto = new System.Windows.Forms.RadioButton();
+            this.rbSSE2 = new System.Windows.Forms.RadioButton();
+            this.rbPureC = new System.Windows.Forms.RadioButton();
+            this.gb3 = new System.Windows.Forms.GroupBox();
+            this.rbFillingArray = new System.Windows.Forms.RadioButton();
+            this.rbSeparate = new System.Windows.Forms.RadioButton();
+            this.gb2 = new System.Windows.Forms.GroupBox();
+            this.rb64ui = new System.Windows.Forms.RadioButton();
+            this.rb64i = new System.Windows.Forms.RadioButton();
+            this.rb32ui = new System.Windows.Forms.RadioButton();
+            this.rb32i = new System.Windows.Forms.RadioButton();
+            this.tb1 = new System.Windows.Forms.TextBox();
+            this.nud1 = new System.Windows.Forms.NumericUpDown();
+            this.cb1000Number = new System.Windows.Forms.CheckBox();
+            this.lblProcessing = new System.Windows.Forms.Label();
+            this.lblResult = new System.Windows.Forms.Label();
+            this.gb1.SuspendLayout();
+            this.gb3.SuspendLayout();
+            this.gb2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nud1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // btnGenerate
+            // 
+            this.btnGenerate.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnGenerate.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.btnGenerate.Location = new System.Drawing.Point(83, 268);
+            this.btnGenerate.Name = "btnGenerate";
+            this.btnGenerate.Size = new System.Drawing.Size(163, 23);
+            this.btnGenerate.TabIndex = 0;
+            this.btnGenerate.Text = "Generate numbers";
+            this.btnGenerate.UseVisualStyleBackColor = true;
+            this.btnGenerate.Click += new System.EventHandler(this.btnGenerate_Click);
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(12, 221);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(80, 13);
+            this.label1.TabIndex = 7;
+            this.label1.Text = "Number count :";
+            // 
+            // gb1
+            // 
+            this.gb1.Controls.Add(this.rbAuto);
+            this.gb1.Controls.Add(this.rbSSE2);
+            this.gb1.Controls.Add(this.rbPureC);
+            this.gb1.Location = new System.Drawing.Point(12, 9);
+            this.gb1.Name = "gb1";
+            this.gb1.Size = new System.Drawing.Size(300, 52);
+            this.gb1.TabIndex = 10;
+            this.gb1.TabStop = false;
+            this.gb1.Text = "GENERATION STRATEGY";
+            // 
+            // rbAuto
+            // 
+            this.rbAuto.AutoSize = true;
+            this.rbAuto.Location = new System.Drawing.Point(176, 20);
+            this.rbAuto.Name = "rbAuto";
+            this.rbAuto.Size = new System.Drawing.Size(47, 17);
+            this.rbAuto.TabIndex = 2;
+            this.rbAuto.Text = "Auto";
+            this.rbAuto.UseVisualStyleBackColor = true;
+            // 
+            // rbSSE2
+            // 
+            this.rbSSE2.AutoSize = true;
+            this.rbSSE2.Location = new System.Drawing.Point(80, 20);
+            this.rbSSE2.Name = "rbSSE2";
+            this.rbSSE2.Size = new System.Drawing.Size(90, 17);
+            this.rbSSE2.TabIndex = 1;
+            this.rbSSE2.Text = "SSE2 support";
+            this.rbSSE2.UseVisualStyleBackColor = true;
+            // 
+            // rbPureC
+            // 
+            this.rbPureC.AutoSize = true;
+            this.rbPureC.Checked = true;
+            this.rbPureC.Location = new System.Drawing.Point(7, 20);
+            this.rbPureC.Name = "rbPureC";
+            this.rbPureC.Size = new System.Drawing.Size(57, 17);
+            this.rbPureC.TabIndex = 0;
+            this.rbPureC.TabStop = true;
+            this.rbPureC.Text = "Pure C";
+            this.rbPureC.UseVisualStyleBackColor = true;
+            // 
+            // gb3
+            // 
+            this.gb3.Controls.Add(this.rbFillingArray);
+            this.gb3.Controls.Add(this.rbSeparate);
+            this.gb3.Location = new System.Drawing.Point(12, 150);
+            this.gb3.Name = "gb3";
+            this.gb3.Size = new System.Drawing.Size(300, 52);
+            this.gb3.TabIndex = 11;
+            this.gb3.TabStop = false;
+            this.gb3.Text = "GENERATION METHOD";
+            // 
+            // rbFillingArray
+            // 
+            this.rbFillingArray.AutoSize = true;
+            this.rbFillingArray.Location = new System.Drawing.Point(121, 20);
+            this.rbFillingArray.Name = "rbFillingArray";
+            this.rbFillingArray.Size = new System.Drawing.Size(77, 17);
+            this.rbFillingArray.TabIndex = 1;
+            this.rbFillingArray.Text = "Filling array";
+            this.rbFillingArray.UseVisualStyleBackColor = true;
+            // 
+            // rbSeparate
+            // 
+            this.rbSeparate.AutoSize = true;
+            this.rbSeparate.Checked = true;
+            this.rbSeparate.Location = new System.Drawing.Point(7, 20);
+            this.rbSeparate.Name = "rbSeparate";
+            this.rbSeparate.Size = new System.Drawing.Size(108, 17);
+            this.rbSeparate.TabIndex = 0;
+            this.rbSeparate.TabStop = true;
+            this.rbSeparate.Text = "Separate integers";
+            this.rbSeparate.UseVisualStyleBackColor = true;
+            // 
+            // gb2
+            // 
+            this.gb2.Controls.Add(this.rb64ui);
+            this.gb2.Controls.Add(this.rb64i);
+            this.gb2.Controls.Add(this.rb32ui);
+            this.gb2.Controls.Add(this.rb32i);
+            this.gb2.Location = new System.Drawing.Point(12, 67);
+            this.gb2.Name = "gb2";
+            this.gb2.Size = new System.Drawing.Size(300, 77);
+            this.gb2.TabIndex = 12;
+            this.gb2.TabStop = false;
+            this.gb2.Text = "NUMBER SPECIFICATIONS";
+            // 
+            // rb64ui
+            // 
+            this.rb64ui.AutoSize = true;
+            this.rb64ui.Location = new System.Drawing.Point(121, 43);
+            this.rb64ui.Name = "rb64ui";
+            this.rb64ui.Size = new System.Drawing.Size(137, 17);
+            this.rb64ui.TabIndex = 3;
+            this.rb64ui.Text = "64 bit unsigned integers";
+            this.rb64ui.UseVisualStyleBackColor = true;
+            // 
+            // rb64i
+            // 
+            this.rb64i.AutoSize = true;
+            this.rb64i.Location = new System.Drawing.Point(7, 43);
+            this.rb64i.Name = "rb64i";
+            this.rb64i.Size = new System.Drawing.Size(91, 17);
+            this.rb64i.TabIndex = 2;
+            this.rb64i.Text = "64 bit integers";
+            this.rb64i.UseVisualStyleBackColor = true;
+            // 
+            // rb32ui
+            // 
+            this.rb32ui.AutoSize = true;
+            this.rb32ui.Location = new System.Drawing.Point(121, 20);
+            this.rb32ui.Name = "rb32ui";
+            this.rb32ui.Size = new System.Drawing.Size(137, 17);
+            this.rb32ui.TabIndex = 1;
+            this.rb32ui.Text = "32 bit unsigned integers";
+            this.rb32ui.UseVisualStyleBackColor = true;
+            // 
+            // rb32i
+            // 
+            this.rb32i.AutoSize = true;
+            this.rb32i.Checked = true;
+            this.rb32i.Location = new System.Drawing.Point(7, 20);
+            this.rb32i.Name = "rb32i";
+            this.rb32i.Size = new System.Drawing.Size(91, 17);
+            this.rb32i.TabIndex = 0;
+            this.rb32i.TabStop = true;
+            this.rb32i.Text = "32 bit integers";
+            this.rb32i.UseVisualStyleBackColor = true;
+            // 
+            // tb1
+            // 
+            this.tb1.Location = new System.Drawing.Point(341, 11);
+            this.tb1.Multiline = true;
+            this.tb1.Name = "tb1";
+            this.tb1.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.tb1.Size = new System.Drawing.Size(233, 342);
+            this.tb1.TabIndex = 13;
+            this.tb1.Visible = false;
+            this.tb1.WordWrap = false;
+            // 
+            // nud1
+            // 
+            this.nud1.Location = new System.Drawing.Point(92, 219);
+            this.nud1.Maximum = new decimal(new int[] {
+            100000000,
+            0,
+            0,
+            0});
+            this.nud1.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.nud1.Name = "nud1";
+            this.nud1.Size = new System.Drawing.Size(80, 20);
+            this.nud1.TabIndex = 15;
+            this.nud1.Value = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            // 
+            // cb1000Number
+            // 
+            this.cb1000Number.AutoSize = true;
+            this.cb1000Number.Location = new System.Drawing.Point(15, 245);
+            this.cb1000Number.Name = "cb1000Number";
+            this.cb1000Number.Size = new System.Drawing.Size(250, 17);
+            this.cb1000Number.TabIndex = 16;
+            this.cb1000Number.Text = "Generate 1000 numbers and show them to right";
+            this.cb1000Number.UseVisualStyleBackColor = true;
+            this.cb1000Number.CheckedChanged += new System.EventHandler(this.cb1000Number_CheckedChanged);
+            // 
+            // lblProcessing
+            // 
+            this.lblProcessing.AutoSize = true;
+            this.lblProcessing.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.lblProcessing.ForeColor = System.Drawing.Color.Red;
+            this.lblProcessing.Location = new System.Drawing.Point(90, 304);
+            this.lblProcessing.Name = "lblProcessing";
+            this.lblProcessing.Size = new System.Drawing.Size(145, 14);
+            this.lblProcessing.TabIndex = 17;
+            this.lblProcessing.Text = "Please wait... Processing";
+            this.lblProcessing.Visible = false;
+            // 
+            // lblResult
+            // 
+            this.lblResult.AutoSize = true;
+            this.lblResult.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.lblResult.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+            this.lblResult.Location = new System.Drawing.Point(12, 328);
+            this.lblResult.Name = "lblResult";
+            this.lblResult.Size = new System.Drawing.Size(0, 14);
+            this.lblResult.TabIndex = 18;
+            this.lblResult.Visible = false;
+            // 
+            // SfmtClientForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(584, 365);
+            this.Controls.Add(this.lblResult);
+            this.Controls.Add(this.lblProcessing);
+            this.Controls.Add(this.cb1000Number);
+            this.Controls.Add(this.nud1);
+            this.Controls.Add(this.gb2);
+            this.Controls.Add(this.gb3);
+            this.Controls.Add(this.gb1);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.btnGenerate);
+            this.Controls.Add(this.tb1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Name = "SfmtClientForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "SfmtClient";
+            this.Load += new System.EventHandler(this.SfmtClientForm_Load);
+            this.gb1.ResumeLayout(false);
+            this.gb1.PerformLayout();
+            this.gb3.ResumeLayout(false);
+            this.gb3.PerformLayout();
+            this.gb2.ResumeLayout(false);
+            this.gb2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.nud1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Button btnGenerate;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.GroupBox gb1;
+        private System.Windows.Forms.RadioButton rbAuto;
+        private System.Windows.Forms.RadioButton rbSSE2;
+        private System.Windows.Forms.RadioButton rbPureC;
+        private System.Windows.Forms.GroupBox gb3;
+        private System.Windows.Forms.RadioButton rbFillingArray;
+        private System.Windows.Forms.RadioButton rbSeparate;
+        private System.Windows.Forms.GroupBox gb2;
+        private System.Windows.Forms.RadioButton rb32ui;
+        private System.Windows.Forms.RadioButton rb32i;
+        private System.Windows.Forms.RadioButton rb64ui;
+        private System.Windows.Forms.RadioButton rb64i;
+        private System.Windows.Forms.TextBox tb1;
+        private System.Windows.Forms.NumericUpDown nud1;
+        private System.Windows.Forms.CheckBox cb1000Number;
+        private System.Windows.Forms.Label lblProcessing;
+        private System.Windows.Forms.Label lblResult;
+    }
+}
