@@ -1,3 +1,4 @@
+using System;
 using PrngLib;
 using Xunit;
 
@@ -34,31 +35,23 @@ namespace SFMTClient.Tests
             Assert.Equal(1564997079UL << 32 | 3440181298UL, Seeded(new SfmtC()).Generate64BitUInt());
         }
 
+        // A length that is not a whole number of 624-word blocks.
+        private static void AssertFillIsSingleCalls<T>(Action<T[]> fill, Func<T> single)
+        {
+            T[] array = new T[1001];
+            fill(array);
+            foreach (T value in array)
+                Assert.Equal(single(), value);
+        }
+
         [Fact]
         public void ArrayFillsGiveWhatSingleCallsGive()
         {
-            const int length = 1001;  // not a whole number of 624-word blocks
             Sfmt filled = Seeded(new SfmtSse2()), single = Seeded(new SfmtSse2());
-
-            int[] ints = new int[length];
-            filled.Generate32BitInt(ints);
-            foreach (int value in ints)
-                Assert.Equal(single.Generate32BitInt(), value);
-
-            uint[] uints = new uint[length];
-            filled.Generate32BitUInt(uints);
-            foreach (uint value in uints)
-                Assert.Equal(single.Generate32BitUInt(), value);
-
-            long[] longs = new long[length];
-            filled.Generate64BitInt(longs);
-            foreach (long value in longs)
-                Assert.Equal(single.Generate64BitInt(), value);
-
-            ulong[] ulongs = new ulong[length];
-            filled.Generate64BitUInt(ulongs);
-            foreach (ulong value in ulongs)
-                Assert.Equal(single.Generate64BitUInt(), value);
+            AssertFillIsSingleCalls<int>(filled.Generate32BitInt, single.Generate32BitInt);
+            AssertFillIsSingleCalls<uint>(filled.Generate32BitUInt, single.Generate32BitUInt);
+            AssertFillIsSingleCalls<long>(filled.Generate64BitInt, single.Generate64BitInt);
+            AssertFillIsSingleCalls<ulong>(filled.Generate64BitUInt, single.Generate64BitUInt);
         }
     }
 }
