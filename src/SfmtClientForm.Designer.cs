@@ -30,14 +30,14 @@ namespace SFMTClient
         {
             this.btnGenerate = new System.Windows.Forms.Button();
             this.label1 = new System.Windows.Forms.Label();
-            this.gb1 = new System.Windows.Forms.GroupBox();
+            this.gbStrategy = new System.Windows.Forms.GroupBox();
             this.rbAuto = new System.Windows.Forms.RadioButton();
             this.rbSSE2 = new System.Windows.Forms.RadioButton();
             this.rbPureC = new System.Windows.Forms.RadioButton();
-            this.gb3 = new System.Windows.Forms.GroupBox();
+            this.gbMethod = new System.Windows.Forms.GroupBox();
             this.rbFillingArray = new System.Windows.Forms.RadioButton();
             this.rbSeparate = new System.Windows.Forms.RadioButton();
-            this.gb2 = new System.Windows.Forms.GroupBox();
+            this.gbNumberSpecifications = new System.Windows.Forms.GroupBox();
             this.rb64ui = new System.Windows.Forms.RadioButton();
             this.rb64i = new System.Windows.Forms.RadioButton();
             this.rb32ui = new System.Windows.Forms.RadioButton();
@@ -47,9 +47,9 @@ namespace SFMTClient
             this.cb1000Number = new System.Windows.Forms.CheckBox();
             this.lblProcessing = new System.Windows.Forms.Label();
             this.lblResult = new System.Windows.Forms.Label();
-            this.gb1.SuspendLayout();
-            this.gb3.SuspendLayout();
-            this.gb2.SuspendLayout();
+            this.gbStrategy.SuspendLayout();
+            this.gbMethod.SuspendLayout();
+            this.gbNumberSpecifications.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nud1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -74,17 +74,17 @@ namespace SFMTClient
             this.label1.TabIndex = 7;
             this.label1.Text = "Number count :";
             // 
-            // gb1
+            // gbStrategy
             // 
-            this.gb1.Controls.Add(this.rbAuto);
-            this.gb1.Controls.Add(this.rbSSE2);
-            this.gb1.Controls.Add(this.rbPureC);
-            this.gb1.Location = new System.Drawing.Point(12, 9);
-            this.gb1.Name = "gb1";
-            this.gb1.Size = new System.Drawing.Size(300, 52);
-            this.gb1.TabIndex = 10;
-            this.gb1.TabStop = false;
-            this.gb1.Text = "GENERATION STRATEGY";
+            this.gbStrategy.Controls.Add(this.rbAuto);
+            this.gbStrategy.Controls.Add(this.rbSSE2);
+            this.gbStrategy.Controls.Add(this.rbPureC);
+            this.gbStrategy.Location = new System.Drawing.Point(12, 9);
+            this.gbStrategy.Name = "gbStrategy";
+            this.gbStrategy.Size = new System.Drawing.Size(300, 52);
+            this.gbStrategy.TabIndex = 10;
+            this.gbStrategy.TabStop = false;
+            this.gbStrategy.Text = "GENERATION STRATEGY";
             // 
             // rbAuto
             // 
@@ -118,16 +118,16 @@ namespace SFMTClient
             this.rbPureC.Text = "Pure C";
             this.rbPureC.UseVisualStyleBackColor = true;
             // 
-            // gb3
+            // gbMethod
             // 
-            this.gb3.Controls.Add(this.rbFillingArray);
-            this.gb3.Controls.Add(this.rbSeparate);
-            this.gb3.Location = new System.Drawing.Point(12, 150);
-            this.gb3.Name = "gb3";
-            this.gb3.Size = new System.Drawing.Size(300, 52);
-            this.gb3.TabIndex = 11;
-            this.gb3.TabStop = false;
-            this.gb3.Text = "GENERATION METHOD";
+            this.gbMethod.Controls.Add(this.rbFillingArray);
+            this.gbMethod.Controls.Add(this.rbSeparate);
+            this.gbMethod.Location = new System.Drawing.Point(12, 150);
+            this.gbMethod.Name = "gbMethod";
+            this.gbMethod.Size = new System.Drawing.Size(300, 52);
+            this.gbMethod.TabIndex = 11;
+            this.gbMethod.TabStop = false;
+            this.gbMethod.Text = "GENERATION METHOD";
             // 
             // rbFillingArray
             // 
@@ -151,18 +151,18 @@ namespace SFMTClient
             this.rbSeparate.Text = "Separate integers";
             this.rbSeparate.UseVisualStyleBackColor = true;
             // 
-            // gb2
+            // gbNumberSpecifications
             // 
-            this.gb2.Controls.Add(this.rb64ui);
-            this.gb2.Controls.Add(this.rb64i);
-            this.gb2.Controls.Add(this.rb32ui);
-            this.gb2.Controls.Add(this.rb32i);
-            this.gb2.Location = new System.Drawing.Point(12, 67);
-            this.gb2.Name = "gb2";
-            this.gb2.Size = new System.Drawing.Size(300, 77);
-            this.gb2.TabIndex = 12;
-            this.gb2.TabStop = false;
-            this.gb2.Text = "NUMBER SPECIFICATIONS";
+            this.gbNumberSpecifications.Controls.Add(this.rb64ui);
+            this.gbNumberSpecifications.Controls.Add(this.rb64i);
+            this.gbNumberSpecifications.Controls.Add(this.rb32ui);
+            this.gbNumberSpecifications.Controls.Add(this.rb32i);
+            this.gbNumberSpecifications.Location = new System.Drawing.Point(12, 67);
+            this.gbNumberSpecifications.Name = "gbNumberSpecifications";
+            this.gbNumberSpecifications.Size = new System.Drawing.Size(300, 77);
+            this.gbNumberSpecifications.TabIndex = 12;
+            this.gbNumberSpecifications.TabStop = false;
+            this.gbNumberSpecifications.Text = "NUMBER SPECIFICATIONS";
             // 
             // rb64ui
             // 
@@ -282,9 +282,9 @@ namespace SFMTClient
             this.Controls.Add(this.lblProcessing);
             this.Controls.Add(this.cb1000Number);
             this.Controls.Add(this.nud1);
-            this.Controls.Add(this.gb2);
-            this.Controls.Add(this.gb3);
-            this.Controls.Add(this.gb1);
+            this.Controls.Add(this.gbNumberSpecifications);
+            this.Controls.Add(this.gbMethod);
+            this.Controls.Add(this.gbStrategy);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.btnGenerate);
             this.Controls.Add(this.tb1);
@@ -293,12 +293,12 @@ namespace SFMTClient
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SfmtClient";
             this.Load += new System.EventHandler(this.SfmtClientForm_Load);
-            this.gb1.ResumeLayout(false);
-            this.gb1.PerformLayout();
-            this.gb3.ResumeLayout(false);
-            this.gb3.PerformLayout();
-            this.gb2.ResumeLayout(false);
-            this.gb2.PerformLayout();
+            this.gbStrategy.ResumeLayout(false);
+            this.gbStrategy.PerformLayout();
+            this.gbMethod.ResumeLayout(false);
+            this.gbMethod.PerformLayout();
+            this.gbNumberSpecifications.ResumeLayout(false);
+            this.gbNumberSpecifications.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.nud1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -309,14 +309,14 @@ namespace SFMTClient
 
         private System.Windows.Forms.Button btnGenerate;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.GroupBox gb1;
+        private System.Windows.Forms.GroupBox gbStrategy;
         private System.Windows.Forms.RadioButton rbAuto;
         private System.Windows.Forms.RadioButton rbSSE2;
         private System.Windows.Forms.RadioButton rbPureC;
-        private System.Windows.Forms.GroupBox gb3;
+        private System.Windows.Forms.GroupBox gbMethod;
         private System.Windows.Forms.RadioButton rbFillingArray;
         private System.Windows.Forms.RadioButton rbSeparate;
-        private System.Windows.Forms.GroupBox gb2;
+        private System.Windows.Forms.GroupBox gbNumberSpecifications;
         private System.Windows.Forms.RadioButton rb32ui;
         private System.Windows.Forms.RadioButton rb32i;
         private System.Windows.Forms.RadioButton rb64ui;

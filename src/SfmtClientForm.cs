@@ -136,7 +136,7 @@ namespace SFMTClient
         private void cb1000Number_CheckedChanged(object sender, EventArgs e)
         {
             nud1.Enabled = !cb1000Number.Checked;
-            gb3.Enabled = !cb1000Number.Checked;
+            gbMethod.Enabled = !cb1000Number.Checked;
             // Listing needs the filled array, so the method group is disabled and pinned to
             // filling array.
             if (cb1000Number.Checked) rbFillingArray.Checked = true;

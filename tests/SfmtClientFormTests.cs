@@ -41,9 +41,9 @@ namespace SFMTClient.Tests
         public void StartsWithTheGroupsAndFiftyThousand()
         {
             Assert.Equal(50000, Find<NumericUpDown>("nud1").Value);
-            Assert.Equal("GENERATION STRATEGY", Find<GroupBox>("gb1").Text);
-            Assert.Equal("NUMBER SPECIFICATIONS", Find<GroupBox>("gb2").Text);
-            Assert.Equal("GENERATION METHOD", Find<GroupBox>("gb3").Text);
+            Assert.Equal("GENERATION STRATEGY", Find<GroupBox>("gbStrategy").Text);
+            Assert.Equal("NUMBER SPECIFICATIONS", Find<GroupBox>("gbNumberSpecifications").Text);
+            Assert.Equal("GENERATION METHOD", Find<GroupBox>("gbMethod").Text);
             Assert.True(Find<Button>("btnGenerate").Enabled);
         }
 
@@ -82,7 +82,7 @@ namespace SFMTClient.Tests
             CheckBox thousand = Find<CheckBox>("cb1000Number");
             thousand.Checked = true;
             Assert.False(Find<NumericUpDown>("nud1").Enabled);
-            Assert.False(Find<GroupBox>("gb3").Enabled);
+            Assert.False(Find<GroupBox>("gbMethod").Enabled);
             Assert.True(Find<RadioButton>("rbFillingArray").Checked);
 
             Assert.Matches("^1000" + Timing, Generate("rb64ui"));
@@ -95,7 +95,7 @@ namespace SFMTClient.Tests
 
             thousand.Checked = false;
             Assert.True(Find<NumericUpDown>("nud1").Enabled);
-            Assert.True(Find<GroupBox>("gb3").Enabled);
+            Assert.True(Find<GroupBox>("gbMethod").Enabled);
         }
     }
 }
