@@ -29,7 +29,7 @@ namespace SFMTClient
         private void InitializeComponent()
         {
             this.btnGenerate = new System.Windows.Forms.Button();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lblNumberCount = new System.Windows.Forms.Label();
             this.gbStrategy = new System.Windows.Forms.GroupBox();
             this.rbAuto = new System.Windows.Forms.RadioButton();
             this.rbSSE2 = new System.Windows.Forms.RadioButton();
@@ -42,15 +42,15 @@ namespace SFMTClient
             this.rb64i = new System.Windows.Forms.RadioButton();
             this.rb32ui = new System.Windows.Forms.RadioButton();
             this.rb32i = new System.Windows.Forms.RadioButton();
-            this.tb1 = new System.Windows.Forms.TextBox();
-            this.nud1 = new System.Windows.Forms.NumericUpDown();
+            this.tbNumbers = new System.Windows.Forms.TextBox();
+            this.nudNumberCount = new System.Windows.Forms.NumericUpDown();
             this.cb1000Number = new System.Windows.Forms.CheckBox();
             this.lblProcessing = new System.Windows.Forms.Label();
             this.lblResult = new System.Windows.Forms.Label();
             this.gbStrategy.SuspendLayout();
             this.gbMethod.SuspendLayout();
             this.gbNumberSpecifications.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.nud1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudNumberCount)).BeginInit();
             this.SuspendLayout();
             // 
             // btnGenerate
@@ -65,14 +65,14 @@ namespace SFMTClient
             this.btnGenerate.UseVisualStyleBackColor = true;
             this.btnGenerate.Click += new System.EventHandler(this.btnGenerate_Click);
             // 
-            // label1
+            // lblNumberCount
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(12, 221);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(80, 13);
-            this.label1.TabIndex = 7;
-            this.label1.Text = "Number count :";
+            this.lblNumberCount.AutoSize = true;
+            this.lblNumberCount.Location = new System.Drawing.Point(12, 221);
+            this.lblNumberCount.Name = "lblNumberCount";
+            this.lblNumberCount.Size = new System.Drawing.Size(80, 13);
+            this.lblNumberCount.TabIndex = 7;
+            this.lblNumberCount.Text = "Number count :";
             // 
             // gbStrategy
             // 
@@ -206,34 +206,34 @@ namespace SFMTClient
             this.rb32i.Text = "32 bit integers";
             this.rb32i.UseVisualStyleBackColor = true;
             // 
-            // tb1
+            // tbNumbers
             // 
-            this.tb1.Location = new System.Drawing.Point(341, 11);
-            this.tb1.Multiline = true;
-            this.tb1.Name = "tb1";
-            this.tb1.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.tb1.Size = new System.Drawing.Size(233, 342);
-            this.tb1.TabIndex = 13;
-            this.tb1.Visible = false;
-            this.tb1.WordWrap = false;
+            this.tbNumbers.Location = new System.Drawing.Point(341, 11);
+            this.tbNumbers.Multiline = true;
+            this.tbNumbers.Name = "tbNumbers";
+            this.tbNumbers.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.tbNumbers.Size = new System.Drawing.Size(233, 342);
+            this.tbNumbers.TabIndex = 13;
+            this.tbNumbers.Visible = false;
+            this.tbNumbers.WordWrap = false;
             // 
-            // nud1
+            // nudNumberCount
             // 
-            this.nud1.Location = new System.Drawing.Point(92, 219);
-            this.nud1.Maximum = new decimal(new int[] {
+            this.nudNumberCount.Location = new System.Drawing.Point(92, 219);
+            this.nudNumberCount.Maximum = new decimal(new int[] {
             100000000,
             0,
             0,
             0});
-            this.nud1.Minimum = new decimal(new int[] {
+            this.nudNumberCount.Minimum = new decimal(new int[] {
             1,
             0,
             0,
             0});
-            this.nud1.Name = "nud1";
-            this.nud1.Size = new System.Drawing.Size(80, 20);
-            this.nud1.TabIndex = 15;
-            this.nud1.Value = new decimal(new int[] {
+            this.nudNumberCount.Name = "nudNumberCount";
+            this.nudNumberCount.Size = new System.Drawing.Size(80, 20);
+            this.nudNumberCount.TabIndex = 15;
+            this.nudNumberCount.Value = new decimal(new int[] {
             1,
             0,
             0,
@@ -281,13 +281,13 @@ namespace SFMTClient
             this.Controls.Add(this.lblResult);
             this.Controls.Add(this.lblProcessing);
             this.Controls.Add(this.cb1000Number);
-            this.Controls.Add(this.nud1);
+            this.Controls.Add(this.nudNumberCount);
             this.Controls.Add(this.gbNumberSpecifications);
             this.Controls.Add(this.gbMethod);
             this.Controls.Add(this.gbStrategy);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.lblNumberCount);
             this.Controls.Add(this.btnGenerate);
-            this.Controls.Add(this.tb1);
+            this.Controls.Add(this.tbNumbers);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "SfmtClientForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -299,7 +299,7 @@ namespace SFMTClient
             this.gbMethod.PerformLayout();
             this.gbNumberSpecifications.ResumeLayout(false);
             this.gbNumberSpecifications.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.nud1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nudNumberCount)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -308,7 +308,7 @@ namespace SFMTClient
         #endregion
 
         private System.Windows.Forms.Button btnGenerate;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lblNumberCount;
         private System.Windows.Forms.GroupBox gbStrategy;
         private System.Windows.Forms.RadioButton rbAuto;
         private System.Windows.Forms.RadioButton rbSSE2;
@@ -321,8 +321,8 @@ namespace SFMTClient
         private System.Windows.Forms.RadioButton rb32i;
         private System.Windows.Forms.RadioButton rb64ui;
         private System.Windows.Forms.RadioButton rb64i;
-        private System.Windows.Forms.TextBox tb1;
-        private System.Windows.Forms.NumericUpDown nud1;
+        private System.Windows.Forms.TextBox tbNumbers;
+        private System.Windows.Forms.NumericUpDown nudNumberCount;
         private System.Windows.Forms.CheckBox cb1000Number;
         private System.Windows.Forms.Label lblProcessing;
         private System.Windows.Forms.Label lblResult;

@@ -18,7 +18,7 @@ namespace SFMTClient
         private void SfmtClientForm_Load(object sender, EventArgs e)
         {
             // Setting default value of number count as 50K
-            nud1.Value = 50000;
+            nudNumberCount.Value = 50000;
         }
 
         private void btnGenerate_Click(object sender, EventArgs e)
@@ -31,12 +31,12 @@ namespace SFMTClient
             if (cb1000Number.Checked)
                 numberCount = 1000;
             else
-                numberCount = Convert.ToInt32(nud1.Text);
+                numberCount = Convert.ToInt32(nudNumberCount.Text);
 
             // Hidden and cleared before each run so a listing from an earlier run never stays
             // beside a new timing.
-            tb1.Hide();
-            tb1.Text = "";
+            tbNumbers.Hide();
+            tbNumbers.Text = "";
 
             // The wait cursor and label only appear if pending paint messages are pumped here,
             // since generation blocks the UI thread until the handler returns.
@@ -80,8 +80,8 @@ namespace SFMTClient
                         if (cb1000Number.Checked)
                         {
                             foreach (int i in arr)
-                                tb1.AppendText(i.ToString() + Environment.NewLine);
-                            tb1.Show();
+                                tbNumbers.AppendText(i.ToString() + Environment.NewLine);
+                            tbNumbers.Show();
                         }
                     }
                     else if (rb32ui.Checked)
@@ -91,8 +91,8 @@ namespace SFMTClient
                         if (cb1000Number.Checked)
                         {
                             foreach (uint i in arr)
-                                tb1.AppendText(i.ToString() + Environment.NewLine);
-                            tb1.Show();
+                                tbNumbers.AppendText(i.ToString() + Environment.NewLine);
+                            tbNumbers.Show();
                         }
                     }
                     else if (rb64i.Checked)
@@ -102,8 +102,8 @@ namespace SFMTClient
                         if (cb1000Number.Checked)
                         {
                             foreach (long i in arr)
-                                tb1.AppendText(i.ToString() + Environment.NewLine);
-                            tb1.Show();
+                                tbNumbers.AppendText(i.ToString() + Environment.NewLine);
+                            tbNumbers.Show();
                         }
                     }
                     else if (rb64ui.Checked)
@@ -113,8 +113,8 @@ namespace SFMTClient
                         if (cb1000Number.Checked)
                         {
                             foreach (ulong i in arr)
-                                tb1.AppendText(i.ToString() + Environment.NewLine);
-                            tb1.Show();
+                                tbNumbers.AppendText(i.ToString() + Environment.NewLine);
+                            tbNumbers.Show();
                         }
                     }
                 }
@@ -135,7 +135,7 @@ namespace SFMTClient
 
         private void cb1000Number_CheckedChanged(object sender, EventArgs e)
         {
-            nud1.Enabled = !cb1000Number.Checked;
+            nudNumberCount.Enabled = !cb1000Number.Checked;
             gbMethod.Enabled = !cb1000Number.Checked;
             // Listing needs the filled array, so the method group is disabled and pinned to
             // filling array.

@@ -40,7 +40,7 @@ namespace SFMTClient.Tests
         [Fact]
         public void StartsWithTheGroupsAndFiftyThousand()
         {
-            Assert.Equal(50000, Find<NumericUpDown>("nud1").Value);
+            Assert.Equal(50000, Find<NumericUpDown>("nudNumberCount").Value);
             Assert.Equal("GENERATION STRATEGY", Find<GroupBox>("gbStrategy").Text);
             Assert.Equal("NUMBER SPECIFICATIONS", Find<GroupBox>("gbNumberSpecifications").Text);
             Assert.Equal("GENERATION METHOD", Find<GroupBox>("gbMethod").Text);
@@ -52,7 +52,7 @@ namespace SFMTClient.Tests
         {
             foreach (string type in Types)
                 Assert.Matches("^50000" + Timing, Generate(type));
-            Assert.False(Find<TextBox>("tb1").Visible);
+            Assert.False(Find<TextBox>("tbNumbers").Visible);
         }
 
         [Fact]
@@ -61,7 +61,7 @@ namespace SFMTClient.Tests
             Find<RadioButton>("rbFillingArray").Checked = true;
             foreach (string type in Types)
                 Assert.Matches("^50000" + Timing, Generate(type));
-            Assert.False(Find<TextBox>("tb1").Visible);
+            Assert.False(Find<TextBox>("tbNumbers").Visible);
         }
 
         [Fact]
@@ -81,12 +81,12 @@ namespace SFMTClient.Tests
         {
             CheckBox thousand = Find<CheckBox>("cb1000Number");
             thousand.Checked = true;
-            Assert.False(Find<NumericUpDown>("nud1").Enabled);
+            Assert.False(Find<NumericUpDown>("nudNumberCount").Enabled);
             Assert.False(Find<GroupBox>("gbMethod").Enabled);
             Assert.True(Find<RadioButton>("rbFillingArray").Checked);
 
             Assert.Matches("^1000" + Timing, Generate("rb64ui"));
-            TextBox list = Find<TextBox>("tb1");
+            TextBox list = Find<TextBox>("tbNumbers");
             Assert.True(list.Visible);
             string[] lines = list.Lines.Where(line => line.Length > 0).ToArray();
             Assert.Equal(1000, lines.Length);
@@ -94,7 +94,7 @@ namespace SFMTClient.Tests
             Assert.Contains(lines, line => ulong.Parse(line) > uint.MaxValue);
 
             thousand.Checked = false;
-            Assert.True(Find<NumericUpDown>("nud1").Enabled);
+            Assert.True(Find<NumericUpDown>("nudNumberCount").Enabled);
             Assert.True(Find<GroupBox>("gbMethod").Enabled);
         }
     }
